@@ -1,0 +1,5 @@
+namespace RyTuneX.Behaviors;
+
+public enum NavigationViewHeaderMode
+{
+}

@@ -1,0 +1,5 @@
+namespace RyTuneX.Helpers;
+
+public class NavigationHelper
+{
+}

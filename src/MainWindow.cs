@@ -1,0 +1,7 @@
+using WinUIEx;
+
+namespace RyTuneX;
+
+public sealed class MainWindow : WindowEx
+{
+}

@@ -1,0 +1,7 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace RyTuneX.ViewModels;
+
+public class ShellViewModel : ObservableRecipient
+{
+}

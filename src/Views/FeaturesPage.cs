@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace RyTuneX.Views;
+
+public sealed class FeaturesPage : Page
+{
+}
