@@ -482,6 +482,263 @@ namespace RyTuneX.RyTuneX_XamlTypeInfo
             global::System.Collections.Generic.KeyValuePair<global::System.String, global::System.String> valueTyped = (global::System.Collections.Generic.KeyValuePair<global::System.String, global::System.String>)item;
             collection.Add(valueTyped);
         }
+        private global::System.Collections.Generic.Dictionary<string, IXamlType> _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, IXamlType>();
+        private global::System.Collections.Generic.Dictionary<global::System.Type, IXamlType> _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, IXamlType>();
+        private global::System.Collections.Generic.Dictionary<string, IXamlMember> _xamlMembers = new global::System.Collections.Generic.Dictionary<string, IXamlMember>();
+
+        private global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider> OtherProviders
+        {
+            get
+            {
+                return _otherProviders ??= new global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider>
+                {
+                    new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlControlsXamlMetaDataProvider(),
+                };
+            }
+        }
+
+        private IXamlType? CheckOtherMetadataProvidersForName(string typeName)
+        {
+            return OtherProviders.Select(provider => provider.GetXamlType(typeName)).FirstOrDefault(xamlType => xamlType is not null);
+        }
+
+        private IXamlType? CheckOtherMetadataProvidersForType(global::System.Type type)
+        {
+            return OtherProviders.Select(provider => provider.GetXamlType(type)).FirstOrDefault(xamlType => xamlType is not null);
+        }
+
+        // The table's entry for the CLR base type of a type, when the table holds one.
+        internal IXamlType? LookupBaseType(global::System.Type type)
+        {
+            return type.BaseType is not null && LookupTypeIndexByType(type.BaseType) != -1 ? GetXamlTypeByType(type.BaseType) : null;
+        }
+
+        private IXamlType CreateXamlType(int typeIndex)
+        {
+            string typeName = _typeNameTable[typeIndex];
+            global::System.Type type = _typeTable[typeIndex];
+            XamlUserType userType = new XamlUserType(this, typeName, type);
+
+            userType.Activator = typeIndex switch
+            {
+                0 => Activate_0_XamlControlsResources,
+                4 => Activate_4_WindowEx,
+                16 => Activate_16_MicaBackdrop,
+                19 => Activate_19_MainWindow,
+                22 => Activate_22_ScrollView,
+                34 => Activate_34_ScrollPresenter,
+                39 => Activate_39_ProgressBar,
+                43 => Activate_43_InfoBar,
+                50 => Activate_50_InfoBarTemplateSettings,
+                52 => Activate_52_BehaviorCollection,
+                54 => Activate_54_StackedNotificationsBehavior,
+                58 => Activate_58_TreeView,
+                64 => Activate_64_TreeViewNode,
+                67 => Activate_67_DebloatSystemPage,
+                70 => Activate_70_ObservableCollection,
+                71 => Activate_71_Collection,
+                73 => Activate_73_SettingsCard,
+                77 => Activate_77_FeaturesPage,
+                78 => Activate_78_HomePage,
+                79 => Activate_79_NetworkPage,
+                82 => Activate_82_OptimizeSystemPage,
+                83 => Activate_83_PrivacyPage,
+                84 => Activate_84_EnumToBooleanConverter,
+                85 => Activate_85_SettingsExpander,
+                86 => Activate_86_BitmapIconExtension,
+                89 => Activate_89_FontIconExtension,
+                95 => Activate_95_SettingsPage,
+                97 => Activate_97_NavigationView,
+                105 => Activate_105_NavigationViewTemplateSettings,
+                106 => Activate_106_NavigationViewItem,
+                108 => Activate_108_InfoBadge,
+                109 => Activate_109_NavigationHelper,
+                110 => Activate_110_NavigationViewHeaderBehavior,
+                117 => Activate_117_ProgressRing,
+                119 => Activate_119_SystemInfoPage,
+                _ => null,
+            };
+
+            switch (typeIndex)
+            {
+            case 0:   //  Microsoft.UI.Xaml.Controls.XamlControlsResources
+                userType.DictionaryAdd = MapAdd_0_XamlControlsResources;
+                userType.KeyTypeName = "Object";
+                userType.ItemTypeName = "Object";
+                break;
+            case 52:   //  Microsoft.Xaml.Interactivity.BehaviorCollection
+                userType.CollectionAdd = VectorAdd_52_BehaviorCollection;
+                userType.ItemTypeName = "Microsoft.UI.Xaml.DependencyObject";
+                break;
+            case 63:   //  System.Collections.Generic.IList`1<Microsoft.UI.Xaml.Controls.TreeViewNode>
+                userType.CollectionAdd = VectorAdd_63_IList;
+                userType.ItemTypeName = "Microsoft.UI.Xaml.Controls.TreeViewNode";
+                break;
+            case 66:   //  System.Collections.Generic.IList`1<Object>
+                userType.CollectionAdd = VectorAdd_66_IList;
+                userType.ItemTypeName = "Object";
+                break;
+            case 70:   //  System.Collections.ObjectModel.ObservableCollection`1<System.Collections.Generic.KeyValuePair`2<String, String>>
+                userType.CollectionAdd = VectorAdd_70_ObservableCollection;
+                userType.ItemTypeName = "System.Collections.Generic.KeyValuePair`2<String, String>";
+                break;
+            }
+
+            if (userType.IsConstructible || userType.IsCollection || userType.IsDictionary || type.IsEnum || userType.IsLocalType)
+            {
+                return userType;
+            }
+            return new XamlSystemBaseType(typeName, type);
+        }
+
+        // "Owner.Name": an instance property of the owner, else an attached property given by its static GetName/SetName.
+        private IXamlMember? CreateXamlMember(string longMemberName)
+        {
+            int dot = longMemberName.LastIndexOf('.');
+            IXamlType? owner = dot > 0 ? GetXamlTypeByName(longMemberName.Substring(0, dot)) : null;
+            if (owner is null)
+            {
+                return null;
+            }
+            string name = longMemberName.Substring(dot + 1);
+            global::System.Type type = owner.UnderlyingType;
+            const global::System.Reflection.BindingFlags staticMembers = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.FlattenHierarchy;
+            global::System.Reflection.PropertyInfo? property = type.GetProperty(name, global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance);
+            global::System.Reflection.MethodInfo? getter = property is not null ? property.GetGetMethod() : type.GetMethod("Get" + name, staticMembers);
+            global::System.Reflection.MethodInfo? setter = property is not null ? property.GetSetMethod() : type.GetMethod("Set" + name, staticMembers);
+            if (getter is null)
+            {
+                return null;
+            }
+            bool isDependencyProperty = type.GetMember(name + "Property", staticMembers).Length > 0;
+            return new XamlUserMember(this, name, getter, setter, isDependencyProperty);
+        }
+    }
+
+    // A type that the framework describes itself: only its name and its CLR type are known here.
+    [global::System.Diagnostics.DebuggerNonUserCode()]
+    internal partial class XamlSystemBaseType : IXamlType
+    {
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            FullName = fullName;
+            UnderlyingType = underlyingType;
+        }
+
+        public string FullName { get; }
+        public global::System.Type UnderlyingType { get; }
+
+        public virtual IXamlType? BaseType => throw new global::System.NotImplementedException();
+        public virtual IXamlType? BoxedType => throw new global::System.NotImplementedException();
+        public virtual IXamlMember? ContentProperty => throw new global::System.NotImplementedException();
+        public virtual bool IsArray => throw new global::System.NotImplementedException();
+        public virtual bool IsBindable => throw new global::System.NotImplementedException();
+        public virtual bool IsCollection => throw new global::System.NotImplementedException();
+        public virtual bool IsConstructible => throw new global::System.NotImplementedException();
+        public virtual bool IsDictionary => throw new global::System.NotImplementedException();
+        public virtual bool IsMarkupExtension => throw new global::System.NotImplementedException();
+        public virtual IXamlType? ItemType => throw new global::System.NotImplementedException();
+        public virtual IXamlType? KeyType => throw new global::System.NotImplementedException();
+        public virtual object ActivateInstance() => throw new global::System.NotImplementedException();
+        public virtual void AddToMap(object instance, object key, object item) => throw new global::System.NotImplementedException();
+        public virtual void AddToVector(object instance, object item) => throw new global::System.NotImplementedException();
+        public virtual object CreateFromString(string input) => throw new global::System.NotImplementedException();
+        public virtual IXamlMember? GetMember(string name) => throw new global::System.NotImplementedException();
+        public virtual void RunInitializer() => throw new global::System.NotImplementedException();
+    }
+
+    // One of the table's types that this provider creates, fills or parses itself.
+    [global::System.Diagnostics.DebuggerNonUserCode()]
+    internal partial class XamlUserType : XamlSystemBaseType
+    {
+        private readonly XamlTypeInfoProvider _provider;
+
+        public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type underlyingType)
+            : base(fullName, underlyingType)
+        {
+            _provider = provider;
+        }
+
+        public global::System.Func<object>? Activator { get; set; }
+        public global::System.Action<object, object>? CollectionAdd { get; set; }
+        public global::System.Action<object, object, object>? DictionaryAdd { get; set; }
+        public string? KeyTypeName { get; set; }
+        public string? ItemTypeName { get; set; }
+
+        public bool IsLocalType => UnderlyingType.Assembly == typeof(XamlUserType).Assembly;
+
+        // No markup ships with the project, so no type is known to be a return-type stub.
+        public bool IsReturnTypeStub => false;
+
+        public override IXamlType? BaseType => _provider.LookupBaseType(UnderlyingType);
+        public override IXamlType? BoxedType => null;
+        public override IXamlMember? ContentProperty => null;
+        public override bool IsArray => false;
+        public override bool IsBindable => false;
+        public override bool IsCollection => CollectionAdd is not null;
+        public override bool IsConstructible => Activator is not null;
+        public override bool IsDictionary => DictionaryAdd is not null;
+        public override bool IsMarkupExtension => typeof(global::Microsoft.UI.Xaml.Markup.MarkupExtension).IsAssignableFrom(UnderlyingType);
+        public override IXamlType? ItemType => ItemTypeName is null ? null : _provider.GetXamlTypeByName(ItemTypeName);
+        public override IXamlType? KeyType => KeyTypeName is null ? null : _provider.GetXamlTypeByName(KeyTypeName);
+        public override object ActivateInstance() => Activator!();
+        public override void AddToMap(object instance, object key, object item) => DictionaryAdd!(instance, key, item);
+        public override void AddToVector(object instance, object item) => CollectionAdd!(instance, item);
+        public override IXamlMember? GetMember(string name) => _provider.GetMemberByLongName(FullName + "." + name);
+        public override void RunInitializer() => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(UnderlyingType.TypeHandle);
+
+        // An enum value by its name; for a [Flags] enum a comma list of names, ORed together.
+        public override object CreateFromString(string input)
+        {
+            string[] names = UnderlyingType.IsDefined(typeof(global::System.FlagsAttribute), false) ? input.Split(',') : new[] { input };
+            long value = 0;
+            foreach (string name in names.Select(name => name.Trim()))
+            {
+                // Enum.IsDefined also throws ArgumentException when the type is not an enum.
+                if (!global::System.Enum.IsDefined(UnderlyingType, name))
+                {
+                    throw new global::System.ArgumentException($"'{name}' is not a value of {FullName}.", nameof(input));
+                }
+                value |= global::System.Convert.ToInt64(global::System.Enum.Parse(UnderlyingType, name));
+            }
+            return global::System.Enum.ToObject(UnderlyingType, value);
+        }
+    }
+
+    // A property of a type in the table, or an attached property given by static Get/Set methods.
+    [global::System.Diagnostics.DebuggerNonUserCode()]
+    internal partial class XamlUserMember : IXamlMember
+    {
+        private readonly XamlTypeInfoProvider _provider;
+        private readonly global::System.Reflection.MethodInfo _getter;
+        private readonly global::System.Reflection.MethodInfo? _setter;
+
+        public XamlUserMember(XamlTypeInfoProvider provider, string name, global::System.Reflection.MethodInfo getter, global::System.Reflection.MethodInfo? setter, bool isDependencyProperty)
+        {
+            _provider = provider;
+            Name = name;
+            _getter = getter;
+            _setter = setter;
+            IsDependencyProperty = isDependencyProperty;
+        }
+
+        public string Name { get; }
+        public bool IsDependencyProperty { get; }
+        public bool IsAttachable => _getter.IsStatic;
+        public bool IsReadOnly => _setter is null;
+        public IXamlType? TargetType => IsAttachable ? _provider.GetXamlTypeByType(_getter.GetParameters()[0].ParameterType) : null;
+        public IXamlType Type => _provider.GetXamlTypeByType(_getter.ReturnType);
+
+        public object? GetValue(object instance)
+        {
+            return IsAttachable ? _getter.Invoke(null, new[] { instance }) : _getter.Invoke(instance, null);
+        }
+
+        public void SetValue(object instance, object value)
+        {
+            global::System.Reflection.MethodInfo setter = _setter ?? throw new global::System.InvalidOperationException($"{Name} is read-only.");
+            _ = IsAttachable ? setter.Invoke(null, new[] { instance, value }) : setter.Invoke(instance, new[] { value });
+        }
     }
 }
 #pragma warning restore 612, 618
