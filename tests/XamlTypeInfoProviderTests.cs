@@ -22,19 +22,23 @@ public class XamlTypeInfoProviderTests
     [Fact]
     public void EveryNameOfTheTableResolvesToOneCachedType()
     {
-        Assert.Equal(typeof(Views.HomePage), _provider.GetXamlTypeByName("RyTuneX.Views.HomePage")!.UnderlyingType);
-        var table = (string[])typeof(XamlTypeInfoProvider).GetField("_typeNameTable", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(_provider)!;
-        Assert.Equal(120, table.Length);
-        foreach (string name in table)
+        Assert.NotNull(_provider.GetXamlTypeByName("Object"));
+        var names = (string[])Table("_typeNameTable");
+        var types = (Type[])Table("_typeTable");
+        Assert.Equal(120, names.Length);
+        for (int i = 0; i < names.Length; i++)
         {
-            IXamlType xamlType = _provider.GetXamlTypeByName(name)!;
-            Assert.Equal(name, xamlType.FullName);
-            Assert.Same(xamlType, _provider.GetXamlTypeByType(xamlType.UnderlyingType));
-            Assert.Same(xamlType, _provider.GetXamlTypeByName(name));
+            IXamlType xamlType = _provider.GetXamlTypeByName(names[i])!;
+            Assert.Equal(names[i], xamlType.FullName);
+            Assert.Equal(types[i], xamlType.UnderlyingType);
+            Assert.Same(xamlType, _provider.GetXamlTypeByType(types[i]));
+            Assert.Same(xamlType, _provider.GetXamlTypeByName(names[i]));
         }
         Assert.Null(_provider.GetXamlTypeByName(""));
         Assert.Null(_provider.GetXamlTypeByName(null!));
     }
+
+    private object Table(string field) => typeof(XamlTypeInfoProvider).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(_provider)!;
 
     [Fact]
     public void UserTypesKnowTheirBaseAndWhetherTheyAreLocal()
